@@ -1,0 +1,7 @@
+namespace Ixretec.ServerForTrackers.Common
+{
+    /// <summary>
+    /// It has the usual sender and event-arguments shape, so it can back a normal .NET event.
+    /// </summary>
+    public delegate void SimpleMessageReceivedEventHandler(object sender, SimpleMessageReceivedEventArgs e);
+}
