@@ -1,4 +1,4 @@
-namespace Ixretec.ServerForTrackers.Controller.Forms
+namespace Ixretec.ServerForTrackers.Controller
 {
     partial class DataTypeSettingsUserControl
     {

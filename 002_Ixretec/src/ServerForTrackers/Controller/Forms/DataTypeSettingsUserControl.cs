@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Ixretec.ServerForTrackers.Common;
 using Ixretec.RemoteUpdate;
 
-namespace Ixretec.ServerForTrackers.Controller.Forms
+namespace Ixretec.ServerForTrackers.Controller
 {
     /// <summary>
     /// Control for editing the data type settings for logging
@@ -70,6 +70,7 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
             // The binding is created in InitializeComponent, so this handler can only be attached
             // after that call.
             stylesheetPanel.DataBindings["Enabled"].Format += new System.Windows.Forms.ConvertEventHandler(OnStylesheetEnabledDataBindingFormat);
+            stylesheetPanel.DataBindings["Enabled"].Parse += new System.Windows.Forms.ConvertEventHandler(OnStylesheetEnabledDataBindingParse);
         }
 
         /// <summary>
@@ -240,6 +241,15 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
             // Turns the bound Format into a bool, so the stylesheet panel is enabled for every
             // format except Binary.
             e.Value = ((LoggingFormat)e.Value != LoggingFormat.Binary);
+        }
+
+        /// <summary>
+        /// Event handler
+        /// </summary>
+        private void OnStylesheetEnabledDataBindingParse(object sender, ConvertEventArgs e)
+        {
+            // The panel's Enabled state never writes back: the bound Format keeps its value.
+            e.Value = ((DataTypeSettings)dataTypeSettingsBindingSource.Current).Format;
         }
 
         /// <summary>

@@ -1,0 +1,8 @@
+using System;
+
+namespace Ixretec.Network
+{
+    public class Pop3ResponseReceivedEventArgs : EventArgs
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Ixretec.ServerForTrackers.Common
+{
+    public class InfMessageReceivedEventArgs : EventArgs
+    {
+    }
+}
