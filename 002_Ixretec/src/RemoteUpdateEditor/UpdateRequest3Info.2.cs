@@ -136,7 +136,7 @@ namespace Ixretec.RemoteUpdateEditor
                 ),
 
                 new UpdateRequest3ItemInfo(Ixretec.RemoteUpdate.UpdateRequest3Tag.EmergencyMotionSensorWait, UpdateRequest3ProfileType.Other, "Emergency Motion Sensor Wait" ,"",
-                    new UpdateRequest3FieldInfo("Duration", "", "0-3932100:60", EditorType.Numeric)
+                    new UpdateRequest3FieldInfo("Duration", "", "0-3932100:60", EditorType.TimeSpan)
                 ),
 
                 new UpdateRequest3ItemInfo(Ixretec.RemoteUpdate.UpdateRequest3Tag.EmergencyReportFlood, UpdateRequest3ProfileType.Other, "Emergency Report Flood" ,"",
