@@ -63,11 +63,11 @@ namespace Ixretec.Tests
             Assert.Equal(Path.Combine(directory, ServiceSettings.FileName), Controls.Field<TextBox>(form, "serviceSettingsFileTextBox").Text);
             foreach (string listBox in new[] { "email_ListBox", "modem_ListBox", "direct_ListBox", "tcpListBox", "rudics_ListBox" })
             {
-                Assert.Equal(2, Controls.Field<ListBox>(form, listBox).Items.Count);
+                Assert.True(2 == Controls.Field<ListBox>(form, listBox).Items.Count, listBox);
             }
             foreach (string grid in new[] { "logFileDataGridView", "loggingDirDataGridView", "batchDataGridView", "pluginDataGridView" })
             {
-                Assert.Equal(2, Controls.Field<DataGridView>(form, grid).Rows.Count);
+                Assert.True(2 == Controls.Field<DataGridView>(form, grid).Rows.Count, grid);
             }
             Assert.Equal(5750, Controls.Field<NumericUpDown>(form, "controlServerPortNumericUpDown").Value);
             Assert.Equal("officer", Controls.Field<TextBox>(form, "encryptionUserTextBox").Text);

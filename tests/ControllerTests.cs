@@ -105,8 +105,11 @@ namespace Ixretec.Tests
                 var editor = Controls.Field<Ixretec.RemoteUpdateEditor.RemoteUpdateEditor>(form, "remoteUpdateUserControl");
                 Controls.Field<ToolStripComboBox>(editor, "itemTypesToolStripComboBox").SelectedIndex = 0;
                 Controls.Field<ToolStripButton>(editor, "addToolStripButton").PerformClick();
+                Assert.Equal("True", Controls.Field<DataGridView>(editor, "itemsDataGridView").Rows[0].Cells[1].Value);
+                Assert.IsType<Ixretec.RemoteUpdateEditor.Editors.BooleanEditor>(Assert.Single(Controls.Field<Panel>(editor, "editorPanel").Controls.Cast<Control>()));
                 Controls.Field<TextBox>(form, "remoteModemInfoTextBox").Text = "300234010753370";
                 Controls.Field<ComboBox>(form, "commLinksComboBox").SelectedIndex = 1;
+                Assert.Equal("Idle", Controls.Field<Label>(form, "statusLabel").Text);
                 Controls.Field<Button>(form, "sendButton").PerformClick();
 
                 string[] send = fromController.ReadLine().Split('\t');

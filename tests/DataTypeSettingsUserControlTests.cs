@@ -29,6 +29,7 @@ namespace Ixretec.Tests
 
                 combo.SelectedValue = DataType.UpdateResponse1;
                 add.PerformClick();
+                Assert.True(Controls.Field<Panel>(control, "settingsPanel").Enabled);
                 combo.SelectedValue = DataType.StatusReport0;
                 add.PerformClick();
                 combo.SelectedValue = DataCategory.GpsReports;

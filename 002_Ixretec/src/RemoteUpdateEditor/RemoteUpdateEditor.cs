@@ -66,6 +66,14 @@ namespace Ixretec.RemoteUpdateEditor
 
       this.itemsBindingSource = new BindingSource();
       this.itemsBindingSource.CurrentChanged += new EventHandler(OnItemsBindingSourceCurrentChanged);
+      // Mono raises no CurrentChanged when the list gets its first item or loses its last.
+      this.itemsBindingSource.ListChanged += delegate(object sender, ListChangedEventArgs e)
+      {
+        if (itemsBindingSource.Count == 0 || (itemsBindingSource.Count == 1 && e.ListChangedType == ListChangedType.ItemAdded))
+        {
+          OnItemsBindingSourceCurrentChanged(sender, e);
+        }
+      };
       this.itemsDataGridView.DataSource = this.itemsBindingSource;
     }
 
@@ -165,6 +173,9 @@ namespace Ixretec.RemoteUpdateEditor
         // Any model not listed in the switch keeps the previous request, and that request is
         // rebound here.
         itemsBindingSource.DataSource = request.Items;
+        // Mono's grid binds its columns only when it is given a binding source that has a list.
+        itemsDataGridView.DataSource = null;
+        itemsDataGridView.DataSource = itemsBindingSource;
 
         // Index 0 is "Other", and its null Value stands for having no profile type.
         while (profileTypes.Count > 1) // except "Other"
@@ -613,6 +624,14 @@ namespace Ixretec.RemoteUpdateEditor
         }
       }
       comboBox.Width = maxItemWidth;
+      // Mono does not size a tool strip host after its control, so the host is given the width too.
+      foreach (ToolStripItem item in itemsToolStrip.Items)
+      {
+        if (item is ToolStripControlHost && ((ToolStripControlHost)item).Control == comboBox)
+        {
+          item.Width = maxItemWidth;
+        }
+      }
     }
     #endregion
 

@@ -279,6 +279,18 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 			// opposite.
 			this.emailSbdSmsOnlyRadioButton.DataBindings["Checked"].Format += new ConvertEventHandler(OnInvertedBindingConvert);
 			this.emailSbdSmsOnlyRadioButton.DataBindings["Checked"].Parse += new ConvertEventHandler(OnInvertedBindingConvert);
+
+			// Mono raises no CurrentChanged when a list gets its first item or loses its last; its
+			// PositionChanged stands in, and the handlers look at the count, not at Current.
+			this.emailAccountBindingSource.PositionChanged += new EventHandler(this.OnEmailAccountBindingSourceCurrentChanged);
+			this.serverModemBindingSource.PositionChanged += new EventHandler(this.OnServerModemBindingSourceCurrentChanged);
+			this.sbdDirectIpAccountBindingSource.PositionChanged += new EventHandler(this.OnSbdDirectIPAccountBindingSourceCurrentChanged);
+			this.tcpProtocolServerBindingSource.PositionChanged += new EventHandler(this.OnTcpProtocolServerBindingSourceCurrentChanged);
+			this.rudicsAccountBindingSource.PositionChanged += new EventHandler(this.OnRudicsAccountBindingSourceCurrentChanged);
+			this.logFileBindingSource.PositionChanged += new EventHandler(this.OnLogFileBindingSourceCurrentChanged);
+			this.loggingDirBindingSource.PositionChanged += new EventHandler(this.OnLoggingDirBindingSourceCurrentChanged);
+			this.batchBindingSource.PositionChanged += new EventHandler(this.OnBatchBindingSourceCurrentChanged);
+			this.pluginBindingSource.PositionChanged += new EventHandler(this.OnPluginBindingSourceCurrentChanged);
 		}
 
 		#endregion
@@ -369,7 +381,10 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 
 		private void OnInvertedBindingConvert(object sender, ConvertEventArgs e)
 		{
-			e.Value = !(bool)e.Value;
+			if (e.Value is bool)
+			{
+				e.Value = !(bool)e.Value;
+			}
 		}
 
 		#region Communication links
@@ -391,7 +406,7 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 
 		private void OnEmailAccountBindingSourceCurrentChanged(object sender, EventArgs e)
 		{
-			bool hasCurrent = this.emailAccountBindingSource.Current != null;
+			bool hasCurrent = this.emailAccountBindingSource.Count > 0;
 			this.email_Panel.Enabled = hasCurrent;
 			this.emailRemove_Button.Enabled = hasCurrent;
 			this.emailRemoveAll_Button.Enabled = hasCurrent;
@@ -414,7 +429,7 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 
 		private void OnServerModemBindingSourceCurrentChanged(object sender, EventArgs e)
 		{
-			bool hasCurrent = this.serverModemBindingSource.Current != null;
+			bool hasCurrent = this.serverModemBindingSource.Count > 0;
 			this.modem_Panel.Enabled = hasCurrent;
 			this.modemRemove_Button.Enabled = hasCurrent;
 			this.modemRemoveAll_Button.Enabled = hasCurrent;
@@ -437,7 +452,7 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 
 		private void OnSbdDirectIPAccountBindingSourceCurrentChanged(object sender, EventArgs e)
 		{
-			bool hasCurrent = this.sbdDirectIpAccountBindingSource.Current != null;
+			bool hasCurrent = this.sbdDirectIpAccountBindingSource.Count > 0;
 			this.direct_Panel.Enabled = hasCurrent;
 			this.directRemove_Button.Enabled = hasCurrent;
 			this.directRemoveAll_Button.Enabled = hasCurrent;
@@ -460,7 +475,7 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 
 		private void OnTcpProtocolServerBindingSourceCurrentChanged(object sender, EventArgs e)
 		{
-			bool hasCurrent = this.tcpProtocolServerBindingSource.Current != null;
+			bool hasCurrent = this.tcpProtocolServerBindingSource.Count > 0;
 			this.tcpPanel.Enabled = hasCurrent;
 			this.tcpRemoveButton.Enabled = hasCurrent;
 			this.tcpRemoveAllButton.Enabled = hasCurrent;
@@ -483,7 +498,7 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 
 		private void OnRudicsAccountBindingSourceCurrentChanged(object sender, EventArgs e)
 		{
-			bool hasCurrent = this.rudicsAccountBindingSource.Current != null;
+			bool hasCurrent = this.rudicsAccountBindingSource.Count > 0;
 			this.rudics_Panel.Enabled = hasCurrent;
 			this.rudicsRemove_Button.Enabled = hasCurrent;
 			this.rudicsRemoveAll_Button.Enabled = hasCurrent;
@@ -498,6 +513,7 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 			if (this.logFileOpenFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				AddEntry(this.logFileBindingSource, new LogFile { File = this.logFileOpenFileDialog.FileName });
+				BindDataTypeSettings(this.logFileDataTypeSettingsUserControl, this.logFileBindingSource);
 			}
 		}
 
@@ -517,11 +533,10 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 
 		private void OnLogFileBindingSourceCurrentChanged(object sender, EventArgs e)
 		{
-			bool hasCurrent = this.logFileBindingSource.Current != null;
+			bool hasCurrent = this.logFileBindingSource.Count > 0;
 			this.logFileRemoveToolStripButton.Enabled = hasCurrent;
 			this.logFileChangeFileToolStripButton.Enabled = hasCurrent;
 			this.logFileSettingsPanel.Enabled = hasCurrent;
-			BindDataTypeSettings(this.logFileDataTypeSettingsUserControl, this.logFileBindingSource);
 		}
 
 		private void OnLoggingDirAddToolStripButtonClick(object sender, EventArgs e)
@@ -529,6 +544,7 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 			if (this.loggingDirFolderBrowserDialog.ShowDialog() == DialogResult.OK)
 			{
 				AddEntry(this.loggingDirBindingSource, new LoggingDirectory { Directory = this.loggingDirFolderBrowserDialog.SelectedPath });
+				BindDataTypeSettings(this.loggingDirDataTypeSettingsUserControl, this.loggingDirBindingSource);
 			}
 		}
 
@@ -548,11 +564,10 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 
 		private void OnLoggingDirBindingSourceCurrentChanged(object sender, EventArgs e)
 		{
-			bool hasCurrent = this.loggingDirBindingSource.Current != null;
+			bool hasCurrent = this.loggingDirBindingSource.Count > 0;
 			this.loggingDirRemoveToolStripButton.Enabled = hasCurrent;
 			this.loggingDirChangeDirectoryToolStripButton.Enabled = hasCurrent;
 			this.loggingDirSettingsPanel.Enabled = hasCurrent;
-			BindDataTypeSettings(this.loggingDirDataTypeSettingsUserControl, this.loggingDirBindingSource);
 		}
 
 		private void OnBatchAddToolStripButtonClick(object sender, EventArgs e)
@@ -560,6 +575,7 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 			if (this.batchOpenFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				AddEntry(this.batchBindingSource, new BatchFile { File = this.batchOpenFileDialog.FileName });
+				BindDataTypeSettings(this.batchDataTypeSettingsUserControl, this.batchBindingSource);
 			}
 		}
 
@@ -579,11 +595,10 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 
 		private void OnBatchBindingSourceCurrentChanged(object sender, EventArgs e)
 		{
-			bool hasCurrent = this.batchBindingSource.Current != null;
+			bool hasCurrent = this.batchBindingSource.Count > 0;
 			this.batchRemoveToolStripButton.Enabled = hasCurrent;
 			this.batchChangeFileToolStripButton.Enabled = hasCurrent;
 			this.batchSettingsPanel.Enabled = hasCurrent;
-			BindDataTypeSettings(this.batchDataTypeSettingsUserControl, this.batchBindingSource);
 		}
 
 		private void OnPluginAddToolStripButtonClick(object sender, EventArgs e)
@@ -591,6 +606,7 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 			if (this.pluginOpenFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				AddEntry(this.pluginBindingSource, new Plugin { File = this.pluginOpenFileDialog.FileName });
+				BindDataTypeSettings(this.pluginDataTypeSettingsUserControl, this.pluginBindingSource);
 			}
 		}
 
@@ -610,11 +626,10 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 
 		private void OnPluginBindingSourceCurrentChanged(object sender, EventArgs e)
 		{
-			bool hasCurrent = this.pluginBindingSource.Current != null;
+			bool hasCurrent = this.pluginBindingSource.Count > 0;
 			this.pluginRemoveToolStripButton.Enabled = hasCurrent;
 			this.pluginChangeFileToolStripButton.Enabled = hasCurrent;
 			this.pluginSettingsPanel.Enabled = hasCurrent;
-			BindDataTypeSettings(this.pluginDataTypeSettingsUserControl, this.pluginBindingSource);
 		}
 
 		#endregion
@@ -660,8 +675,8 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 
 		/// <summary>
 		/// Shows the data types of the output's current entry. Mono's binding source follows a
-		/// parent list only while it has an entry when bound, so the control is bound again
-		/// whenever the current entry changes.
+		/// parent list only if the list had an entry when it was bound, so the control is bound
+		/// again when an output is added.
 		/// </summary>
 		private static void BindDataTypeSettings(DataTypeSettingsUserControl dataTypeControl, BindingSource output)
 		{

@@ -71,6 +71,14 @@ namespace Ixretec.ServerForTrackers.Controller
             // after that call.
             stylesheetPanel.DataBindings["Enabled"].Format += new System.Windows.Forms.ConvertEventHandler(OnStylesheetEnabledDataBindingFormat);
             stylesheetPanel.DataBindings["Enabled"].Parse += new System.Windows.Forms.ConvertEventHandler(OnStylesheetEnabledDataBindingParse);
+            // Mono raises no CurrentChanged when the list gets its first item or loses its last.
+            dataTypeSettingsBindingSource.ListChanged += (sender, e) =>
+            {
+                if (dataTypeSettingsBindingSource.Count == 0 || (dataTypeSettingsBindingSource.Count == 1 && e.ListChangedType == ListChangedType.ItemAdded))
+                {
+                    OnDataTypeSettingsBindingSourceCurrentChanged(sender, e);
+                }
+            };
         }
 
         /// <summary>

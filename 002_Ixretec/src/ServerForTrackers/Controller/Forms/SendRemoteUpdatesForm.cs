@@ -1,6 +1,7 @@
 using Ixretec.RemoteUpdate;
 using Ixretec.RemoteUpdateEditor;
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -38,6 +39,14 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
             // list. That list matches the SMS link, which starts checked.
             commLinksBindingSource = new BindingSource();
             commLinksBindingSource.CurrentChanged += OnCommLinksBindingSourceCurrentChanged;
+            // Mono raises no CurrentChanged when the list gets its first item or loses its last.
+            commLinksBindingSource.ListChanged += (sender, e) =>
+            {
+                if (commLinksBindingSource.Count == 0 || (commLinksBindingSource.Count == 1 && e.ListChangedType == ListChangedType.ItemAdded))
+                {
+                    OnCommLinksBindingSourceCurrentChanged(sender, e);
+                }
+            };
             commLinksBindingSource.DataSource = Program.modemEmailList;
             this.commLinksComboBox.DataSource = commLinksBindingSource;
             // The modem field still holds the enum's default here, so SetModem would see no change
