@@ -41,7 +41,7 @@ namespace Ixretec.Tests
         /// <summary>
         /// Writes a controller settings file and creates the windows from it, as Main does.
         /// </summary>
-        public static void StartController(string directory, bool connect, int controlPort, int dataPort)
+        internal static void StartController(string directory, bool connect, int controlPort, int dataPort)
         {
             var settings = new ControllerSettings
             {
@@ -63,7 +63,7 @@ namespace Ixretec.Tests
             Program.centralForm.Show();
         }
 
-        public static void PumpUntil(Func<bool> condition)
+        internal static void PumpUntil(Func<bool> condition)
         {
             var watch = Stopwatch.StartNew();
             while (!condition() && watch.ElapsedMilliseconds < 5000)
