@@ -14,7 +14,8 @@ namespace Ixretec.Tests
     {
         /// <summary>
         /// Adds every setting the wrapper offers, changes the first number editor of the settings
-        /// that have one to its range's top, and applies it through UpdateItem.
+        /// that have one to its range's top, turns every yes/no value on, and applies it through
+        /// UpdateItem.
         /// </summary>
         static void AddEverySetting(UpdateRequestWrapper wrapper)
         {
@@ -27,6 +28,10 @@ namespace Ixretec.Tests
                 if (number != null)
                 {
                     Controls.Field<NumericUpDown>(number, "valueNumericUpDown").Value = 255;
+                }
+                foreach (var boolean in editors.OfType<BooleanEditor>())
+                {
+                    Controls.Field<RadioButton>(boolean, "trueRadioButton").Checked = true;
                 }
                 Assert.True(wrapper.UpdateItem(index, editors));
             }
@@ -95,6 +100,8 @@ namespace Ixretec.Tests
             Assert.Equal(35, data.Length);
             Assert.True(UpdateRequest1.Parse(data, out request));
             Assert.Equal(Shown(wrapper), Shown(new UpdateRequest1WrapperFor9601DgsLP100(request)));
+            Assert.Equal(0x3F, request.OutputPinStates);
+            Assert.True(request.EmergencyMotionSensorAwakes);
 
             var response = ParseResponse<UpdateResponse1>(Respond(data, 0x00, 0x2A));
             Assert.Equal(UpdateResponseStatus.Success, response.Status);
@@ -113,6 +120,8 @@ namespace Ixretec.Tests
             UpdateRequest2 request;
             Assert.True(UpdateRequest2.Parse(data, out request));
             Assert.Equal(Shown(wrapper), Shown(new UpdateRequest2WrapperFor9601DgsLP(request)));
+            Assert.Equal(0x1F, request.SignalingPins);
+            Assert.True(request.IgnoreTestAndEmergencyPins);
             Assert.Equal(24, wrapper.Items.Count);
 
             var response = ParseResponse<UpdateResponse2>(Respond(data, 0x01));

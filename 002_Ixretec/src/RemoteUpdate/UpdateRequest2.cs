@@ -327,8 +327,8 @@ namespace Ixretec.RemoteUpdate
 
         public void IncludeOutputPinsSetup(byte signalingPins, bool ignoreTestAndEmergencyPins)
         {
-            signalingPins = signalingPins;
-            ignoreTestAndEmergencyPins = ignoreTestAndEmergencyPins;
+            this.signalingPins = signalingPins;
+            this.ignoreTestAndEmergencyPins = ignoreTestAndEmergencyPins;
             updateOutputPinsSetup = true;
         }
 
