@@ -15,7 +15,11 @@ namespace Ixretec.RemoteUpdate
         private const byte Signature = 0x75;
         private const int HeadLength = 18;
         private const int PasswordLength = 8;
-        private static readonly Encoding PasswordEncoding = Encoding.GetEncoding(1252, EncoderFallback.ExceptionFallback, DecoderFallback.ReplacementFallback);
+        /// <summary>
+        /// Code page 1252; a character it cannot hold throws EncoderFallbackException, an
+        /// ArgumentException.
+        /// </summary>
+        protected static readonly Encoding TextEncoding = Encoding.GetEncoding(1252, EncoderFallback.ExceptionFallback, DecoderFallback.ReplacementFallback);
 
         private string password = string.Empty;
 
@@ -38,7 +42,7 @@ namespace Ixretec.RemoteUpdate
                 }
                 // Throws EncoderFallbackException, an ArgumentException, for a character that
                 // code page 1252 cannot hold.
-                PasswordEncoding.GetBytes(value);
+                TextEncoding.GetBytes(value);
                 password = value;
             }
         }
@@ -73,7 +77,7 @@ namespace Ixretec.RemoteUpdate
             {
                 data.Add((byte)(ticks >> shift));
             }
-            byte[] passwordBytes = PasswordEncoding.GetBytes(password);
+            byte[] passwordBytes = TextEncoding.GetBytes(password);
             data.AddRange(passwordBytes);
             data.AddRange(new byte[PasswordLength - passwordBytes.Length]);
             WriteSettings(data);
@@ -115,7 +119,7 @@ namespace Ixretec.RemoteUpdate
                 long ticks = 0;
                 for (int i = 2; i < 10; i++) ticks = (ticks << 8) | data[i];
                 Time = new DateTime(ticks, DateTimeKind.Utc);
-                password = PasswordEncoding.GetString(data.Skip(10).Take(PasswordLength).ToArray()).TrimEnd('\0');
+                password = TextEncoding.GetString(data.Skip(10).Take(PasswordLength).ToArray()).TrimEnd('\0');
                 return ReadSettings(data.Skip(HeadLength).Take(data.Count - HeadLength - 1).ToList());
             }
             catch (ArgumentException)

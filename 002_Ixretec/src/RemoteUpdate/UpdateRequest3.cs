@@ -1575,7 +1575,6 @@ namespace Ixretec.RemoteUpdate
         private sealed class ItemData
         {
             private static readonly DateTime UnixEpoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-            private static readonly Encoding TextEncoding = Encoding.GetEncoding(1252, EncoderFallback.ExceptionFallback, DecoderFallback.ReplacementFallback);
             private readonly List<byte> bytes;
             private int position;
 
