@@ -125,6 +125,10 @@ namespace Ixretec.Tests
                 var status = Controls.Field<Label>(form, "statusLabel");
                 var pdu = Controls.Field<TextBox>(form, "smsStringTextBox");
                 PumpUntil(() => status.Text == "Sent 24 bytes" && pdu.Text == "0001000C9151");
+
+                // The service goes away: the controller no longer counts itself connected.
+                service.Close();
+                PumpUntil(() => !Program.controlSocket.Connected);
             }
         }
 

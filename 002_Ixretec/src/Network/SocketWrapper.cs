@@ -20,7 +20,11 @@ namespace Ixretec.Network
 
         public bool Connected
         {
-            get { return client != null && client.Connected; }
+            get
+            {
+                TcpClient current = client;
+                return current != null && current.Connected;
+            }
         }
 
         /// <summary>
@@ -33,8 +37,10 @@ namespace Ixretec.Network
             client.Connect(host, port);
             NetworkStream stream = client.GetStream();
             writer = new StreamWriter(stream, new UTF8Encoding(false)) { AutoFlush = true, NewLine = "\n" };
-            Thread readThread = new Thread(ReadLines) { IsBackground = true };
-            readThread.Start(new StreamReader(stream, Encoding.UTF8));
+            TcpClient readClient = client;
+            StreamReader reader = new StreamReader(stream, Encoding.UTF8);
+            Thread readThread = new Thread(() => ReadLines(readClient, reader)) { IsBackground = true };
+            readThread.Start();
         }
 
         public void SendLine(String line)
@@ -44,19 +50,24 @@ namespace Ixretec.Network
 
         public void Close()
         {
-            if (client != null)
+            // The read thread may let the client go at the same time, so it is taken in one step.
+            TcpClient closing = Interlocked.Exchange(ref client, null);
+            if (closing != null)
             {
-                client.Close();
-                client = null;
+                closing.Close();
             }
         }
 
-        private void ReadLines(object reader)
+        /// <summary>
+        /// Reads until the other side closes the connection, then closes this side, so the
+        /// wrapper no longer reports itself connected.
+        /// </summary>
+        private void ReadLines(TcpClient readClient, StreamReader reader)
         {
             try
             {
                 String line;
-                while ((line = ((StreamReader)reader).ReadLine()) != null)
+                while ((line = reader.ReadLine()) != null)
                 {
                     if (LineReceived != null)
                     {
@@ -70,6 +81,9 @@ namespace Ixretec.Network
             catch (ObjectDisposedException)
             {
             }
+            // A later Connect may already have replaced the client; only this thread's own is let go.
+            Interlocked.CompareExchange(ref client, null, readClient);
+            readClient.Close();
         }
     }
 }
