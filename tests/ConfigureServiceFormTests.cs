@@ -102,6 +102,14 @@ namespace Ixretec.Tests
             Assert.Equal(new[] { "Mail 1", "Mail 2", "E-mail Account 3" }, reloaded.EmailAccounts.Select(x => x.DisplayName));
             Assert.Single(reloaded.ServerModems);
             Assert.Equal(6000, reloaded.ControlServerPort);
+
+            // The crypto officer window opens again after it has been closed.
+            Controls.Field<TabControl>(form, "configureServiceTabControl").SelectedTab = Controls.Field<TabPage>(form, "encryption_TabPage");
+            var openCryptoOfficer = Controls.Field<Button>(form, "openCryptoOfficer_Button");
+            openCryptoOfficer.PerformClick();
+            Program.cryptoOfficerForm.Close();
+            openCryptoOfficer.PerformClick();
+            Assert.True(Program.cryptoOfficerForm.Visible);
         }
     }
 }

@@ -7,5 +7,16 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
     /// </summary>
     public class CryptoOfficerForm : Form
     {
+        public CryptoOfficerForm()
+        {
+            this.FormClosing += new FormClosingEventHandler(this.OnFormClosing);
+        }
+
+        private void OnFormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Program creates the window once, so closing only hides it.
+            e.Cancel = true;
+            this.Hide();
+        }
     }
 }
