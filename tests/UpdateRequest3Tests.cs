@@ -101,6 +101,7 @@ namespace Ixretec.Tests
             data[data.Count - 2] = 0x09;
             data[data.Count - 1] = UpdateRequest.GetChecksum(data, data.Count - 1);
             Assert.False(UpdateResponse.Parse(data, out response));
+            Assert.False(UpdateResponse.Parse(new byte[] { 0x76, 0x03, 0x80, 0, 0, 0, 0, 0, 0, 0, 0, 0xF5 }, out response));
         }
     }
 }

@@ -40,7 +40,7 @@ namespace Ixretec.RemoteUpdate
                 UpdateResponse3 parsed = new UpdateResponse3();
                 long ticks = 0;
                 for (int i = 2; i < 10; i++) ticks = (ticks << 8) | data[i];
-                if (ticks > DateTime.MaxValue.Ticks)
+                if (ticks < DateTime.MinValue.Ticks || ticks > DateTime.MaxValue.Ticks)
                 {
                     return false;
                 }
