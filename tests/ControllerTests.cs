@@ -87,6 +87,17 @@ namespace Ixretec.Tests
                 var activity = Controls.Field<TextBox>(Program.centralForm, "activityTextBox");
                 Assert.Equal(new[] { "+15551230012", "300234010753370" }, Program.numberList.Select(x => x.Value));
 
+                // Compose a type 0 update. Before the service announces a comm link, no SMS string
+                // can be asked for by SBD.
+                form.Show();
+                Controls.Field<ToolStripMenuItem>(form, "m9601Dgs100To301MenuItem").PerformClick();
+                var editor = Controls.Field<Ixretec.RemoteUpdateEditor.RemoteUpdateEditor>(form, "remoteUpdateUserControl");
+                Controls.Field<ToolStripComboBox>(editor, "itemTypesToolStripComboBox").SelectedIndex = 0;
+                Controls.Field<ToolStripButton>(editor, "addToolStripButton").PerformClick();
+                Assert.Equal("True", Controls.Field<DataGridView>(editor, "itemsDataGridView").Rows[0].Cells[1].Value);
+                Assert.IsType<Ixretec.RemoteUpdateEditor.Editors.BooleanEditor>(Assert.Single(Controls.Field<Panel>(editor, "editorPanel").Controls.Cast<Control>()));
+                Controls.Field<Button>(form, "getSmsStringButton").PerformClick();
+
                 toController.WriteLine("ADD\tE1\tEmailAccount\tMailbox\tReady");
                 toController.WriteLine("ADD\tM1\tServerModem\tCOM1\tReady");
                 toController.WriteLine("ADD\tD1\tSbdDirectIPAccount\tDirectIP\tIdle");
@@ -99,14 +110,7 @@ namespace Ixretec.Tests
                 Assert.Equal(new[] { "Mailbox", "DirectIP" }, Program.directIpEmailList.Select(x => x.Name));
                 Assert.Equal(new[] { "COM1", "Rudics" }, Program.modemRudicsList.Select(x => x.Name));
 
-                // Compose a type 0 update, and send it by SBD over the DirectIP account.
-                form.Show();
-                Controls.Field<ToolStripMenuItem>(form, "m9601Dgs100To301MenuItem").PerformClick();
-                var editor = Controls.Field<Ixretec.RemoteUpdateEditor.RemoteUpdateEditor>(form, "remoteUpdateUserControl");
-                Controls.Field<ToolStripComboBox>(editor, "itemTypesToolStripComboBox").SelectedIndex = 0;
-                Controls.Field<ToolStripButton>(editor, "addToolStripButton").PerformClick();
-                Assert.Equal("True", Controls.Field<DataGridView>(editor, "itemsDataGridView").Rows[0].Cells[1].Value);
-                Assert.IsType<Ixretec.RemoteUpdateEditor.Editors.BooleanEditor>(Assert.Single(Controls.Field<Panel>(editor, "editorPanel").Controls.Cast<Control>()));
+                // Send it by SBD over the DirectIP account.
                 Controls.Field<TextBox>(form, "remoteModemInfoTextBox").Text = "300234010753370";
                 Controls.Field<ComboBox>(form, "commLinksComboBox").SelectedIndex = 1;
                 Assert.Equal("Idle", Controls.Field<Label>(form, "statusLabel").Text);

@@ -205,8 +205,10 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
 
         private void UpdateSendButtonEnabled()
         {
-            // TCP is the only link that can send without a selected comm link.
+            // TCP is the only link that can send without a selected comm link, and the same holds
+            // for asking for the SMS string.
             sendButton.Enabled = tcpRadioButton.Checked || commLinksBindingSource.Current != null;
+            getSmsStringButton.Enabled = sendButton.Enabled;
         }
        
         private void SetModem(ModemModel modem)
