@@ -57,6 +57,11 @@ namespace Ixretec.Tests
             loaded = new ControllerSettings();
             loaded.Load(file);
             Assert.Null(loaded.ActivityFont);
+
+            // Such settings save, and load back still without a font.
+            loaded.Save(file);
+            loaded.Load(file);
+            Assert.Null(loaded.ActivityFont);
         }
 
         [Fact]

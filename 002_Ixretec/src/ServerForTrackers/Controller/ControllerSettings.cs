@@ -105,78 +105,82 @@ namespace Ixretec.ServerForTrackers.Controller
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;
 
-            // XmlWriter.Create overwrites an existing file. The file stays open if a write below
-            // throws, because Close is reached only on success.
-            XmlWriter xmlWriter = XmlWriter.Create(fileName, settings);
-
-            // No settingsFileVersion element is written, so Load treats saved files as version 1
-            // through its default.
-            xmlWriter.WriteStartElement("settings");
-
-            // the numbers of the modems to contact
-            xmlWriter.WriteStartElement("numberList");
+            // XmlWriter.Create overwrites an existing file. The writer is closed even if a write
+            // below throws.
+            using (XmlWriter xmlWriter = XmlWriter.Create(fileName, settings))
             {
-                foreach (KeyValuePair<String, String> numberEntry in numberList)
+                // No settingsFileVersion element is written, so Load treats saved files as version 1
+                // through its default.
+                xmlWriter.WriteStartElement("settings");
+
+                // the numbers of the modems to contact
+                xmlWriter.WriteStartElement("numberList");
                 {
-                    xmlWriter.WriteStartElement("entry");
-                    
-                    xmlWriter.WriteStartElement("description");
-                    xmlWriter.WriteString(numberEntry.Key);
-                    xmlWriter.WriteEndElement();
+                    foreach (KeyValuePair<String, String> numberEntry in numberList)
+                    {
+                        xmlWriter.WriteStartElement("entry");
+                        
+                        xmlWriter.WriteStartElement("description");
+                        xmlWriter.WriteString(numberEntry.Key);
+                        xmlWriter.WriteEndElement();
 
-                    xmlWriter.WriteStartElement("number");
-                    xmlWriter.WriteString(numberEntry.Value);
-                    xmlWriter.WriteEndElement(); // "number"
+                        xmlWriter.WriteStartElement("number");
+                        xmlWriter.WriteString(numberEntry.Value);
+                        xmlWriter.WriteEndElement(); // "number"
 
-                    xmlWriter.WriteEndElement(); // "entry"
+                        xmlWriter.WriteEndElement(); // "entry"
+                    }
                 }
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("serviceDirectory");
+                xmlWriter.WriteString(this.serviceDirectory);
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("serviceHost");
+                xmlWriter.WriteString(this.serviceHost);
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("controlServerPort");
+                xmlWriter.WriteString(this.controlServerPort.ToString());
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("connectToControlServerOnStartup");
+                // Flags are stored as "1" or "0" and read back with GetElementAsBoolean.
+                xmlWriter.WriteString(this.connectToControlServerOnStartup ? "1" : "0");
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("dataServerPort");
+                xmlWriter.WriteString(this.dataServerPort.ToString());
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.WriteStartElement("connectToDataServerOnStartup");
+                xmlWriter.WriteString(this.connectToDataServerOnStartup ? "1" : "0");
+                xmlWriter.WriteEndElement();
+
+                // With no activity font, no activityFont element is written.
+                if (this.ActivityFont != null)
+                {
+                    xmlWriter.WriteStartElement("activityFont");
+                    {
+                        xmlWriter.WriteStartElement("name");
+                        xmlWriter.WriteString(this.ActivityFont.Name);
+                        xmlWriter.WriteEndElement(); // "name"
+
+                        xmlWriter.WriteStartElement("size");
+                        // Size is written with the current culture, so under a culture with a comma
+                        // decimal separator, 8.25 is saved as "8,25"; reading it back depends on how
+                        // GetElementAsSingle parses.
+                        xmlWriter.WriteString(this.ActivityFont.Size.ToString());
+                        xmlWriter.WriteEndElement(); // "size"
+                    }
+                    xmlWriter.WriteEndElement(); // "activityFont"
+                }
+
+                xmlWriter.WriteEndElement();
+
+                xmlWriter.Flush();
             }
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("serviceDirectory");
-            xmlWriter.WriteString(this.serviceDirectory);
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("serviceHost");
-            xmlWriter.WriteString(this.serviceHost);
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("controlServerPort");
-            xmlWriter.WriteString(this.controlServerPort.ToString());
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("connectToControlServerOnStartup");
-            // Flags are stored as "1" or "0" and read back with GetElementAsBoolean.
-            xmlWriter.WriteString(this.connectToControlServerOnStartup ? "1" : "0");
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("dataServerPort");
-            xmlWriter.WriteString(this.dataServerPort.ToString());
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("connectToDataServerOnStartup");
-            xmlWriter.WriteString(this.connectToDataServerOnStartup ? "1" : "0");
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.WriteStartElement("activityFont");
-            {
-                xmlWriter.WriteStartElement("name");
-                xmlWriter.WriteString(this.ActivityFont.Name);
-                xmlWriter.WriteEndElement(); // "name"
-
-                xmlWriter.WriteStartElement("size");
-                // Size is written with the current culture, so under a culture with a comma
-                // decimal separator, 8.25 is saved as "8,25"; reading it back depends on how
-                // GetElementAsSingle parses.
-                xmlWriter.WriteString(this.ActivityFont.Size.ToString());
-                xmlWriter.WriteEndElement(); // "size"
-            }
-            xmlWriter.WriteEndElement(); // "activityFont"
-
-            xmlWriter.WriteEndElement();
-
-            xmlWriter.Flush();
-            xmlWriter.Close();
         }
 
         /// <summary>
@@ -212,7 +216,7 @@ namespace Ixretec.ServerForTrackers.Controller
 
             XmlNode activityFontSetting = xmlDoc.SelectSingleNode("/settings/activityFont");
             // With no activityFont element, ActivityFont keeps its earlier value, which may be
-            // null; Save reads its Name and Size and so needs a font set first.
+            // null; Save then writes no activityFont element.
             if (activityFontSetting != null)
             {
                 String fontName = activityFontSetting.GetElementAsString("name", "Courier New");
