@@ -25,6 +25,18 @@ namespace Ixretec.Tests
         }
 
         [Fact]
+        public void LowPowerModelsOfferEveryReportFloodAndAWaitOfHours()
+        {
+            var tags = UpdateRequest3Info.Get9602LP100To120().Items.Select(x => x.Tag).ToList();
+            Assert.Contains(UpdateRequest3Tag.ReportFlood, tags);
+            Assert.Contains(UpdateRequest3Tag.EmergencyReportFlood, tags);
+            Assert.Contains(UpdateRequest3Tag.TestReportFlood, tags);
+
+            var wait = UpdateRequest3Info.Get9602LP130To144().LookUpItemInfo(UpdateRequest3Tag.MotionSensorWait).Fields[0].Range;
+            Assert.Equal(7200m, wait.Nearest(7200));
+        }
+
+        [Fact]
         public void EveryGenericItemRoundTripsThroughItsEditorsAndTheBytes()
         {
             var wrapper = new UpdateRequest3Wrapper(UpdateRequest3Info.GetGeneric()) { Password = "pw" };
