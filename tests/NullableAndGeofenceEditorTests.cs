@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using Ixretec.RemoteUpdate;
 using Ixretec.RemoteUpdateEditor.Editors;
@@ -33,6 +35,28 @@ namespace Ixretec.Tests
 
             Controls.Field<CheckBox>(number, "nullCheckBox").Checked = true;
             Assert.Null(number.ValueObject);
+        }
+
+        [Fact]
+        public void EditorsKeepAValueThatIsNotEdited()
+        {
+            // Mask 6 shares a bit with the checked mask 4, and 9 is not among the drop-down's entries.
+            var masks = new List<NamedValue<int>> { new NamedValue<int>(4, "C"), new NamedValue<int>(6, "BC") };
+            Assert.Equal(5, new ChoicesEditor("Flags", 5, masks, new Range("0-255")).ValueObject);
+            Assert.Equal(9, new DropDownEditor<int>("Mode", 9, new[] { new NamedValue<int>(0, "Off"), new NamedValue<int>(1, "On") }).ValueObject);
+
+            // Under a culture with a decimal comma, the decimals are still shown.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var number = new DecimalEditor("Number", 1.25m, new Range(new[] { new RangeSpan(0, 10, 0.25m) }));
+                Assert.Equal(2, Controls.Field<NumericUpDown>(number, "valueNumericUpDown").DecimalPlaces);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]

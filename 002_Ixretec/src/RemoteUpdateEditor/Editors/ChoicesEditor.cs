@@ -45,6 +45,12 @@ namespace Ixretec.RemoteUpdateEditor.Editors
                 int newValue = this.value;
                 foreach (CheckBox checkBox in this.checkBoxesPanel.Controls)
                 {
+                    // A box left as it started changes nothing, so it keeps the bits it shares with
+                    // another mask.
+                    if (checkBox.Checked == ((this.value & (int) checkBox.Tag) == (int) checkBox.Tag))
+                    {
+                        continue;
+                    }
                     if (checkBox.Checked)
                     {
                         newValue |= (int) checkBox.Tag;

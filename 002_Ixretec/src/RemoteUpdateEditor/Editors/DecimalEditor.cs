@@ -82,7 +82,7 @@ namespace Ixretec.RemoteUpdateEditor.Editors
             this.currValue = value;
 
             // Display decimal places only as needed.
-            String stringValue = this.valueNumericUpDown.Value.ToString();
+            String stringValue = this.valueNumericUpDown.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             int decimalPointIndex = stringValue.IndexOf('.');
             // Places follow the stored digits, e.g. 1.25 shows 2 places and 3 shows none.
             this.valueNumericUpDown.DecimalPlaces = (decimalPointIndex == -1) ? 0 : stringValue.Substring(decimalPointIndex + 1).Length;

@@ -11,6 +11,7 @@ namespace Ixretec.RemoteUpdateEditor.Editors
         {
             InitializeComponent();
             this.label.Text = label;
+            this.value = value;
 
             foreach (NamedValue<T> namedValue in values)
             {
@@ -32,9 +33,10 @@ namespace Ixretec.RemoteUpdateEditor.Editors
 
         public T Value
         {
-            // If nothing matched the current value, SelectedItem is null and this cast then throws
-            // a NullReferenceException.
-            get { return ((NamedValue<T>)valueComboBox.SelectedItem).Value; }
+            // If nothing matched the starting value, it is kept until an entry is picked.
+            get { return valueComboBox.SelectedItem == null ? this.value : ((NamedValue<T>)valueComboBox.SelectedItem).Value; }
         }
+
+        private T value;
     }
 }
