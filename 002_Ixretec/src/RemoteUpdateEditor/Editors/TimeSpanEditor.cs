@@ -74,12 +74,12 @@ namespace Ixretec.RemoteUpdateEditor.Editors
 				}
 
 
-			// Determine which radiobutton to check.
-			if( daysNumericUpDown.Value > 0 || ( daysRadioButton.Enabled && !hoursRadioButton.Enabled ) )
+			// Determine which radiobutton to check: the largest unit the value holds a whole one of.
+			if( currValue / ( 60 * 60 * 24 ) > 0 || ( daysRadioButton.Enabled && !hoursRadioButton.Enabled ) )
 				daysRadioButton.Checked = true;
-			else if( hoursNumericUpDown.Value > 0 || ( hoursRadioButton.Enabled && !minutesRadioButton.Enabled ) )
+			else if( currValue / ( 60 * 60 ) > 0 || ( hoursRadioButton.Enabled && !minutesRadioButton.Enabled ) )
 				hoursRadioButton.Checked = true;
-			else if( minutesNumericUpDown.Value > 0 || ( minutesRadioButton.Enabled && !secondsRadioButton.Enabled ) )
+			else if( currValue / 60 > 0 || ( minutesRadioButton.Enabled && !secondsRadioButton.Enabled ) )
 				minutesRadioButton.Checked = true;
 			else secondsRadioButton.Checked = true;
 		}
