@@ -516,9 +516,9 @@ namespace Ixretec.RemoteUpdateEditor
 
             // Each template is copied so the returned configuration can be edited without touching
             // the catalogue.
-            foreach (var ai in settings.availableItems)
+            foreach (var availableItem in settings.availableItems)
             {
-                settings.Items.Add(new UpdateRequest3ItemInfo(ai));
+                settings.Items.Add(new UpdateRequest3ItemInfo(availableItem));
             }
 
             return settings;

@@ -213,7 +213,7 @@ namespace Ixretec.RemoteUpdateEditor
                         string valueString;
                         if (field.StoreType == typeof(TimeSpan))
                         {
-                            valueString = ((TimeSpan)(new TimeSpan(0, 0, (int)spec.Value))).ToDisplayString();
+                            valueString = new TimeSpan(0, 0, (int)spec.Value).ToDisplayString();
                         }
                         else
                         {
@@ -405,7 +405,7 @@ namespace Ixretec.RemoteUpdateEditor
                         break;
                     case EditorType.List:
                         value = ChangeType(value, typeof(IList));
-                        editor = new ListEditor(field.Name, new Func<int, UpdateRequest3FieldInfo>(field.EditorOptions.GetListFieldInfo), (IList)value, range);
+                        editor = new ListEditor(field.Name, field.EditorOptions.GetListFieldInfo, (IList)value, range);
                         break;
                     case EditorType.NullableChoices:
                         value = ChangeType(value, typeof(Int32?));
@@ -812,7 +812,7 @@ namespace Ixretec.RemoteUpdateEditor
         {
             var values = new List<NamedValue<int>>();
             var flags = new List<int>();
-            int dropBits = 0;
+            int varyingBits = 0;
             int? lastValue = null;
             foreach (decimal newValue in range)
             {
@@ -821,7 +821,7 @@ namespace Ixretec.RemoteUpdateEditor
                 {
                     // Build up the bits that vary between consecutive values in the range.  On a high level,
                     // this is where we detect our implied flags, because when created we put the most significant bits first
-                    dropBits |= ((int)lastValue ^ val);
+                    varyingBits |= ((int)lastValue ^ val);
                 }
                 flags.Add(val);
                 lastValue = val;
@@ -829,7 +829,7 @@ namespace Ixretec.RemoteUpdateEditor
             // Keep only the bits that vary across the range
             for (int i = 0; i < flags.Count; i++)
             {
-                flags[i] &= dropBits;
+                flags[i] &= varyingBits;
             }
 
             // Our remaining bit sets will be combinations of our implied flags, and the named values
@@ -1007,7 +1007,7 @@ namespace Ixretec.RemoteUpdateEditor
                 || type == typeof(IList<object>) || type == typeof(List<object>))
             {
                 IDictionary<int, string> dict = (IDictionary<int, string>)value;
-                IList list = (IList)Activator.CreateInstance(typeof(List<object>));
+                IList list = new List<object>();
                 foreach (var pair in dict.OrderBy(x => x.Key))
                 {
                     while (list.Count < pair.Key)
@@ -1023,7 +1023,7 @@ namespace Ixretec.RemoteUpdateEditor
             {
                 // Going from list back to dictionary, null entries are skipped but positions still
                 // count, so ["a", null, "c"] becomes {0:"a", 2:"c"} again.
-                IDictionary dict = (IDictionary)Activator.CreateInstance(typeof(Dictionary<int, string>));
+                IDictionary dict = new Dictionary<int, string>();
                 int i = 0;
                 foreach (var item in (IEnumerable)value)
                 {
