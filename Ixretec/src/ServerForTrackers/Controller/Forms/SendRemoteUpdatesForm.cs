@@ -146,9 +146,9 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
                 // Any ArgumentException in this block, even from SendSndMessage, is reported as an
                 // invalid password.
                 remoteUpdateUserControl.Password = this.passwordTextBox.Text;
-                byte[] arr;
+                byte[] data;
                 // When GetData fails, nothing is sent and no message is shown here.
-                if (!remoteUpdateUserControl.GetData(out arr))
+                if (!remoteUpdateUserControl.GetData(out data))
                 {
                     return;
                 }
@@ -160,7 +160,7 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
                                 tcpRadioButton.Checked ? "" : ((CommLink)commLinksBindingSource.Current).ID,
                                 sbdRadioButton.Checked ? "SBD" : (smsRadioButton.Checked ? "SMS" : "TCP"),
                                 remoteModemInfoTextBox.Text,
-                                arr,
+                                data,
                                 true);
             }
             catch (ArgumentException)
@@ -179,8 +179,8 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
             try
             {
                 remoteUpdateUserControl.Password = this.passwordTextBox.Text;
-                byte[] arr;
-                if (!remoteUpdateUserControl.GetData(out arr))
+                byte[] data;
+                if (!remoteUpdateUserControl.GetData(out data))
                 {
                     return;
                 }
@@ -189,7 +189,7 @@ namespace Ixretec.ServerForTrackers.Controller.Forms
                                 tcpRadioButton.Checked ? "" : ((CommLink)commLinksBindingSource.Current).ID,
                                 sbdRadioButton.Checked ? "SBD" : (smsRadioButton.Checked ? "SMS" : "TCP"),
                                 remoteModemInfoTextBox.Text,
-                                arr,
+                                data,
                                 false);
             }
             catch (ArgumentException)
