@@ -12,7 +12,7 @@ namespace Ixretec.RemoteUpdate
     /// </summary>
     public abstract class UpdateRequest
     {
-        private const byte Signature = 0x75;
+        internal const byte Signature = 0x75;
         private const int HeadLength = 18;
         private const int PasswordLength = 8;
         /// <summary>

@@ -49,7 +49,7 @@ namespace Ixretec.RemoteUpdate
                             // Reconstruct the remote update request from the response data
 
                             List<byte> remoteUpdateRequest = new List<byte>();
-                            remoteUpdateRequest.Add(0x75); // Remote update request signature
+                            remoteUpdateRequest.Add(UpdateRequest.Signature);
                             remoteUpdateRequest.AddRange(data.Skip(1).Take(9)); // Current timestamp; always 9 bytes
                             // The response carries no password, so a fixed one is inserted only to
                             // let the rebuilt request parse. ToXElement drops it from the output.

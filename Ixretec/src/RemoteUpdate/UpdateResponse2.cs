@@ -33,7 +33,7 @@ namespace Ixretec.RemoteUpdate
                 // Rebuild the request the response answers, with a fixed password that ToXElement
                 // drops again.
                 List<byte> remoteUpdateRequest = new List<byte>();
-                remoteUpdateRequest.Add(0x75);
+                remoteUpdateRequest.Add(UpdateRequest.Signature);
                 remoteUpdateRequest.AddRange(data.Skip(1).Take(9));
                 remoteUpdateRequest.AddRange(Encoding.GetEncoding(1252).GetBytes("12345678"));
                 remoteUpdateRequest.AddRange(data.Skip(11).Take(62));
